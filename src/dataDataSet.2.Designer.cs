@@ -14,9 +14,6 @@ namespace BusApp {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dataDataSet : global::System.Data.DataSet {
         
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SAMSUNGDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SAMSUNGRow AddSAMSUNGRow(string model, string KEY1, string KEY2, string KEY3, string KEY4, string KEY5, string KEY6, string KEY7, string KEY8, string KEY9, string KEY10, string KEY11, string KEY12, string KEY13, string KEY14, string KEY15, string KEY16, string KEY17, string KEY18, string KEY19, string KEY20, string KEY21, string KEY22, string KEY23, string KEY24, string KEY25, string KEY26, string KEY27, string KEY28, string KEY29, string KEY30, string KEY31, string KEY32, string KEY33, string KEY34, string KEY35, string KEY36, string KEY37, string KEY38, string KEY39, string KEY40) {
@@ -285,32 +282,32 @@ namespace BusApp {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.SAMSUNGRowChanged != null)) {
-                    this.SAMSUNGRowChanged(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.o != null)) {
+                    this.o(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.SAMSUNGRowChanging != null)) {
-                    this.SAMSUNGRowChanging(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.n != null)) {
+                    this.n(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.SAMSUNGRowDeleted != null)) {
-                    this.SAMSUNGRowDeleted(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.q != null)) {
+                    this.q(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.SAMSUNGRowDeleting != null)) {
-                    this.SAMSUNGRowDeleting(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.p != null)) {
+                    this.p(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             

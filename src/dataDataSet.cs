@@ -254,14 +254,14 @@ namespace BusApp {
             }
             
             /// <summary>
-            /// The base event is raised first, so plain DataTable listeners run before k is
-            /// invoked. k is invoked only when non-null.
+            /// The base event is raised first, so plain DataTable listeners run before LGRowChanged
+            /// is raised. LGRowChanged is raised only when it has handlers.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
-                    this.k(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
+                if ((this.LGRowChanged != null)) {
+                    this.LGRowChanged(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
                 }
             }
             
@@ -272,8 +272,8 @@ namespace BusApp {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
+                if ((this.LGRowChanging != null)) {
+                    this.LGRowChanging(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
                 }
             }
             
@@ -284,8 +284,8 @@ namespace BusApp {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
+                if ((this.LGRowDeleted != null)) {
+                    this.LGRowDeleted(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
                 }
             }
             
@@ -295,8 +295,8 @@ namespace BusApp {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
+                if ((this.LGRowDeleting != null)) {
+                    this.LGRowDeleting(this, new LGRowChangeEvent(((LGRow)(e.Row)), e.Action));
                 }
             }
             
