@@ -7,6 +7,414 @@ namespace BusApp {
         
         public partial class LGRow : global::System.Data.DataRow {
             
+            private LGDataTable tableLG;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LGRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLG = ((LGDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string model {
+                get {
+                    return ((string)(this[this.tableLG.modelColumn]));
+                }
+                set {
+                    this[this.tableLG.modelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY4 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY4”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY4Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY5 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY5”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY5Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY6 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY6”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY6Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY7 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY7”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY7Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY8 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY8”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY8Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY9 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY9”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY9Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY10”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY10Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY11 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY11”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY12 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY12”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY12Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY13 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY13”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY13Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY14 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY14”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY14Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY15 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY15”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY15Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY16 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY16”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY16Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY17 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY17Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY17”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY17Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY18 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY18”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY18Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY19 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY19Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY19”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY19Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY20 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY20”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY20Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY21 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY21”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY21Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY22 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY22”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY22Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY23 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY23Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY23”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY23Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY24 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY24Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY24”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY24Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY25 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY25Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY25”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY25Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY26 {
+                get {
+                    try {
+                        return ((string)(this[this.tableLG.KEY26Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“LG”中列“KEY26”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableLG.KEY26Column] = value;
+                }
+            }
+            
             /// <summary>
             /// KEY27 to KEY40 of an LG row all follow one rule. The getter returns the stored text,
             /// or throws StrongTypingException when the column holds DBNull. There is no read that

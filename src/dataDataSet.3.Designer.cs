@@ -1026,6 +1026,646 @@ namespace BusApp {
                     this[this.tableKIE.KEY24Column] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY25 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY25Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY25”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY25Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY26 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY26Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY26”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY26Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY27 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY27Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY27”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY27Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY28 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY28Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY28”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY28Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY29 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY29Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY29”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY29Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY30 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY30Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY30”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY30Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY31 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY31Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY31”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY31Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY32 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY32Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY32”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY32Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY33 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY33Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY33”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY33Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY34 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY34Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY34”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY34Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY35 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY35Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY35”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY35Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY36 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY36Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY36”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY36Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY37 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY37Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY37”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY37Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY38 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY38Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY38”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY38Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY39 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY39Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY39”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY39Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KEY40 {
+                get {
+                    try {
+                        return ((string)(this[this.tableKIE.KEY40Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“KIE”中列“KEY40”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableKIE.KEY40Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY1Null() {
+                return this.IsNull(this.tableKIE.KEY1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY1Null() {
+                this[this.tableKIE.KEY1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY2Null() {
+                return this.IsNull(this.tableKIE.KEY2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY2Null() {
+                this[this.tableKIE.KEY2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY3Null() {
+                return this.IsNull(this.tableKIE.KEY3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY3Null() {
+                this[this.tableKIE.KEY3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY4Null() {
+                return this.IsNull(this.tableKIE.KEY4Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY4Null() {
+                this[this.tableKIE.KEY4Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY5Null() {
+                return this.IsNull(this.tableKIE.KEY5Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY5Null() {
+                this[this.tableKIE.KEY5Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY6Null() {
+                return this.IsNull(this.tableKIE.KEY6Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY6Null() {
+                this[this.tableKIE.KEY6Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY7Null() {
+                return this.IsNull(this.tableKIE.KEY7Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY7Null() {
+                this[this.tableKIE.KEY7Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY8Null() {
+                return this.IsNull(this.tableKIE.KEY8Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY8Null() {
+                this[this.tableKIE.KEY8Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY9Null() {
+                return this.IsNull(this.tableKIE.KEY9Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY9Null() {
+                this[this.tableKIE.KEY9Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY10Null() {
+                return this.IsNull(this.tableKIE.KEY10Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY10Null() {
+                this[this.tableKIE.KEY10Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY11Null() {
+                return this.IsNull(this.tableKIE.KEY11Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY11Null() {
+                this[this.tableKIE.KEY11Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY12Null() {
+                return this.IsNull(this.tableKIE.KEY12Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY12Null() {
+                this[this.tableKIE.KEY12Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY13Null() {
+                return this.IsNull(this.tableKIE.KEY13Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY13Null() {
+                this[this.tableKIE.KEY13Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY14Null() {
+                return this.IsNull(this.tableKIE.KEY14Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY14Null() {
+                this[this.tableKIE.KEY14Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY15Null() {
+                return this.IsNull(this.tableKIE.KEY15Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY15Null() {
+                this[this.tableKIE.KEY15Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY16Null() {
+                return this.IsNull(this.tableKIE.KEY16Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY16Null() {
+                this[this.tableKIE.KEY16Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY17Null() {
+                return this.IsNull(this.tableKIE.KEY17Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY17Null() {
+                this[this.tableKIE.KEY17Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY18Null() {
+                return this.IsNull(this.tableKIE.KEY18Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY18Null() {
+                this[this.tableKIE.KEY18Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY19Null() {
+                return this.IsNull(this.tableKIE.KEY19Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY19Null() {
+                this[this.tableKIE.KEY19Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY20Null() {
+                return this.IsNull(this.tableKIE.KEY20Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY20Null() {
+                this[this.tableKIE.KEY20Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY21Null() {
+                return this.IsNull(this.tableKIE.KEY21Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY21Null() {
+                this[this.tableKIE.KEY21Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY22Null() {
+                return this.IsNull(this.tableKIE.KEY22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY22Null() {
+                this[this.tableKIE.KEY22Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY23Null() {
+                return this.IsNull(this.tableKIE.KEY23Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY23Null() {
+                this[this.tableKIE.KEY23Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY24Null() {
+                return this.IsNull(this.tableKIE.KEY24Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY24Null() {
+                this[this.tableKIE.KEY24Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY25Null() {
+                return this.IsNull(this.tableKIE.KEY25Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY25Null() {
+                this[this.tableKIE.KEY25Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY26Null() {
+                return this.IsNull(this.tableKIE.KEY26Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY26Null() {
+                this[this.tableKIE.KEY26Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY27Null() {
+                return this.IsNull(this.tableKIE.KEY27Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY27Null() {
+                this[this.tableKIE.KEY27Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY28Null() {
+                return this.IsNull(this.tableKIE.KEY28Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY28Null() {
+                this[this.tableKIE.KEY28Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY29Null() {
+                return this.IsNull(this.tableKIE.KEY29Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY29Null() {
+                this[this.tableKIE.KEY29Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY30Null() {
+                return this.IsNull(this.tableKIE.KEY30Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY30Null() {
+                this[this.tableKIE.KEY30Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY31Null() {
+                return this.IsNull(this.tableKIE.KEY31Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY31Null() {
+                this[this.tableKIE.KEY31Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY32Null() {
+                return this.IsNull(this.tableKIE.KEY32Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY32Null() {
+                this[this.tableKIE.KEY32Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY33Null() {
+                return this.IsNull(this.tableKIE.KEY33Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY33Null() {
+                this[this.tableKIE.KEY33Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY34Null() {
+                return this.IsNull(this.tableKIE.KEY34Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY34Null() {
+                this[this.tableKIE.KEY34Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY35Null() {
+                return this.IsNull(this.tableKIE.KEY35Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY35Null() {
+                this[this.tableKIE.KEY35Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY36Null() {
+                return this.IsNull(this.tableKIE.KEY36Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY36Null() {
+                this[this.tableKIE.KEY36Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY37Null() {
+                return this.IsNull(this.tableKIE.KEY37Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY37Null() {
+                this[this.tableKIE.KEY37Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY38Null() {
+                return this.IsNull(this.tableKIE.KEY38Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY38Null() {
+                this[this.tableKIE.KEY38Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY39Null() {
+                return this.IsNull(this.tableKIE.KEY39Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY39Null() {
+                this[this.tableKIE.KEY39Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKEY40Null() {
+                return this.IsNull(this.tableKIE.KEY40Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKEY40Null() {
+                this[this.tableKIE.KEY40Column] = global::System.Convert.DBNull;
+            }
         }
     }
 }

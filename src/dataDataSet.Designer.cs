@@ -6,7 +6,511 @@ namespace BusApp {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class KIEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnmodel;
+            
+            private global::System.Data.DataColumn columnKEY1;
+            
+            private global::System.Data.DataColumn columnKEY2;
+            
+            private global::System.Data.DataColumn columnKEY3;
+            
+            private global::System.Data.DataColumn columnKEY4;
+            
+            private global::System.Data.DataColumn columnKEY5;
+            
+            private global::System.Data.DataColumn columnKEY6;
+            
+            private global::System.Data.DataColumn columnKEY7;
+            
+            private global::System.Data.DataColumn columnKEY8;
+            
+            private global::System.Data.DataColumn columnKEY9;
+            
+            private global::System.Data.DataColumn columnKEY10;
+            
+            private global::System.Data.DataColumn columnKEY11;
+            
+            private global::System.Data.DataColumn columnKEY12;
+            
+            private global::System.Data.DataColumn columnKEY13;
+            
+            private global::System.Data.DataColumn columnKEY14;
+            
+            private global::System.Data.DataColumn columnKEY15;
+            
+            private global::System.Data.DataColumn columnKEY16;
+            
+            private global::System.Data.DataColumn columnKEY17;
+            
+            private global::System.Data.DataColumn columnKEY18;
+            
+            private global::System.Data.DataColumn columnKEY19;
+            
+            private global::System.Data.DataColumn columnKEY20;
+            
+            private global::System.Data.DataColumn columnKEY21;
+            
+            private global::System.Data.DataColumn columnKEY22;
+            
+            private global::System.Data.DataColumn columnKEY23;
+            
+            private global::System.Data.DataColumn columnKEY24;
+            
+            private global::System.Data.DataColumn columnKEY25;
+            
+            private global::System.Data.DataColumn columnKEY26;
+            
+            private global::System.Data.DataColumn columnKEY27;
+            
+            private global::System.Data.DataColumn columnKEY28;
+            
+            private global::System.Data.DataColumn columnKEY29;
+            
+            private global::System.Data.DataColumn columnKEY30;
+            
+            private global::System.Data.DataColumn columnKEY31;
+            
+            private global::System.Data.DataColumn columnKEY32;
+            
+            private global::System.Data.DataColumn columnKEY33;
+            
+            private global::System.Data.DataColumn columnKEY34;
+            
+            private global::System.Data.DataColumn columnKEY35;
+            
+            private global::System.Data.DataColumn columnKEY36;
+            
+            private global::System.Data.DataColumn columnKEY37;
+            
+            private global::System.Data.DataColumn columnKEY38;
+            
+            private global::System.Data.DataColumn columnKEY39;
+            
+            private global::System.Data.DataColumn columnKEY40;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KIEDataTable() {
+                this.TableName = "KIE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal KIEDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected KIEDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn modelColumn {
+                get {
+                    return this.columnmodel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY1Column {
+                get {
+                    return this.columnKEY1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY2Column {
+                get {
+                    return this.columnKEY2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY3Column {
+                get {
+                    return this.columnKEY3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY4Column {
+                get {
+                    return this.columnKEY4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY5Column {
+                get {
+                    return this.columnKEY5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY6Column {
+                get {
+                    return this.columnKEY6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY7Column {
+                get {
+                    return this.columnKEY7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY8Column {
+                get {
+                    return this.columnKEY8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY9Column {
+                get {
+                    return this.columnKEY9;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY10Column {
+                get {
+                    return this.columnKEY10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY11Column {
+                get {
+                    return this.columnKEY11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY12Column {
+                get {
+                    return this.columnKEY12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY13Column {
+                get {
+                    return this.columnKEY13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY14Column {
+                get {
+                    return this.columnKEY14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY15Column {
+                get {
+                    return this.columnKEY15;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY16Column {
+                get {
+                    return this.columnKEY16;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY17Column {
+                get {
+                    return this.columnKEY17;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY18Column {
+                get {
+                    return this.columnKEY18;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY19Column {
+                get {
+                    return this.columnKEY19;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY20Column {
+                get {
+                    return this.columnKEY20;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY21Column {
+                get {
+                    return this.columnKEY21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY22Column {
+                get {
+                    return this.columnKEY22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY23Column {
+                get {
+                    return this.columnKEY23;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY24Column {
+                get {
+                    return this.columnKEY24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY25Column {
+                get {
+                    return this.columnKEY25;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY26Column {
+                get {
+                    return this.columnKEY26;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY27Column {
+                get {
+                    return this.columnKEY27;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY28Column {
+                get {
+                    return this.columnKEY28;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY29Column {
+                get {
+                    return this.columnKEY29;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY30Column {
+                get {
+                    return this.columnKEY30;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY31Column {
+                get {
+                    return this.columnKEY31;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY32Column {
+                get {
+                    return this.columnKEY32;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY33Column {
+                get {
+                    return this.columnKEY33;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY34Column {
+                get {
+                    return this.columnKEY34;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY35Column {
+                get {
+                    return this.columnKEY35;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY36Column {
+                get {
+                    return this.columnKEY36;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY37Column {
+                get {
+                    return this.columnKEY37;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY38Column {
+                get {
+                    return this.columnKEY38;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY39Column {
+                get {
+                    return this.columnKEY39;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KEY40Column {
+                get {
+                    return this.columnKEY40;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KIERow this[int index] {
+                get {
+                    return ((KIERow)(this.Rows[index]));
+                }
+            }
+            
+            public event KIERowChangeEventHandler KIERowChanging;
+            
+            public event KIERowChangeEventHandler KIERowChanged;
+            
+            public event KIERowChangeEventHandler KIERowDeleting;
+            
+            public event KIERowChangeEventHandler KIERowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddKIERow(KIERow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KIERow AddKIERow(string model, string KEY1, string KEY2, string KEY3, string KEY4, string KEY5, string KEY6, string KEY7, string KEY8, string KEY9, string KEY10, string KEY11, string KEY12, string KEY13, string KEY14, string KEY15, string KEY16, string KEY17, string KEY18, string KEY19, string KEY20, string KEY21, string KEY22, string KEY23, string KEY24, string KEY25, string KEY26, string KEY27, string KEY28, string KEY29, string KEY30, string KEY31, string KEY32, string KEY33, string KEY34, string KEY35, string KEY36, string KEY37, string KEY38, string KEY39, string KEY40) {
+                KIERow rowKIERow = ((KIERow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        model,
+                        KEY1,
+                        KEY2,
+                        KEY3,
+                        KEY4,
+                        KEY5,
+                        KEY6,
+                        KEY7,
+                        KEY8,
+                        KEY9,
+                        KEY10,
+                        KEY11,
+                        KEY12,
+                        KEY13,
+                        KEY14,
+                        KEY15,
+                        KEY16,
+                        KEY17,
+                        KEY18,
+                        KEY19,
+                        KEY20,
+                        KEY21,
+                        KEY22,
+                        KEY23,
+                        KEY24,
+                        KEY25,
+                        KEY26,
+                        KEY27,
+                        KEY28,
+                        KEY29,
+                        KEY30,
+                        KEY31,
+                        KEY32,
+                        KEY33,
+                        KEY34,
+                        KEY35,
+                        KEY36,
+                        KEY37,
+                        KEY38,
+                        KEY39,
+                        KEY40};
+                rowKIERow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowKIERow);
+                return rowKIERow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KIERow FindBymodel(string model) {
+                return ((KIERow)(this.Rows.Find(new object[] {
+                            model})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                KIEDataTable cln = ((KIEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new KIEDataTable();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnmodel = base.Columns["model"];
