@@ -3,6 +3,237 @@ namespace BusApp {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class dataDataSet : global::System.Data.DataSet {
+        
+        private KIEDataTable tableKIE;
+        
+        private LGDataTable tableLG;
+        
+        private SAMSUNGDataTable tableSAMSUNG;
+        
+        private HUMAXDataTable tableHUMAX;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dataDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected dataDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["KIE"] != null)) {
+                    base.Tables.Add(new KIEDataTable(ds.Tables["KIE"]));
+                }
+                if ((ds.Tables["LG"] != null)) {
+                    base.Tables.Add(new LGDataTable(ds.Tables["LG"]));
+                }
+                if ((ds.Tables["SAMSUNG"] != null)) {
+                    base.Tables.Add(new SAMSUNGDataTable(ds.Tables["SAMSUNG"]));
+                }
+                if ((ds.Tables["HUMAX"] != null)) {
+                    base.Tables.Add(new HUMAXDataTable(ds.Tables["HUMAX"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KIEDataTable KIE {
+            get {
+                return this.tableKIE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LGDataTable LG {
+            get {
+                return this.tableLG;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SAMSUNGDataTable SAMSUNG {
+            get {
+                return this.tableSAMSUNG;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HUMAXDataTable HUMAX {
+            get {
+                return this.tableHUMAX;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            dataDataSet cln = ((dataDataSet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["KIE"] != null)) {
+                    base.Tables.Add(new KIEDataTable(ds.Tables["KIE"]));
+                }
+                if ((ds.Tables["LG"] != null)) {
+                    base.Tables.Add(new LGDataTable(ds.Tables["LG"]));
+                }
+                if ((ds.Tables["SAMSUNG"] != null)) {
+                    base.Tables.Add(new SAMSUNGDataTable(ds.Tables["SAMSUNG"]));
+                }
+                if ((ds.Tables["HUMAX"] != null)) {
+                    base.Tables.Add(new HUMAXDataTable(ds.Tables["HUMAX"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableKIE = ((KIEDataTable)(base.Tables["KIE"]));
+            if ((initTable == true)) {
+                if ((this.tableKIE != null)) {
+                    this.tableKIE.InitVars();
+                }
+            }
+            this.tableLG = ((LGDataTable)(base.Tables["LG"]));
+            if ((initTable == true)) {
+                if ((this.tableLG != null)) {
+                    this.tableLG.InitVars();
+                }
+            }
+            this.tableSAMSUNG = ((SAMSUNGDataTable)(base.Tables["SAMSUNG"]));
+            if ((initTable == true)) {
+                if ((this.tableSAMSUNG != null)) {
+                    this.tableSAMSUNG.InitVars();
+                }
+            }
+            this.tableHUMAX = ((HUMAXDataTable)(base.Tables["HUMAX"]));
+            if ((initTable == true)) {
+                if ((this.tableHUMAX != null)) {
+                    this.tableHUMAX.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dataDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dataDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableKIE = new KIEDataTable();
+            base.Tables.Add(this.tableKIE);
+            this.tableLG = new LGDataTable();
+            base.Tables.Add(this.tableLG);
+            this.tableSAMSUNG = new SAMSUNGDataTable();
+            base.Tables.Add(this.tableSAMSUNG);
+            this.tableHUMAX = new HUMAXDataTable();
+            base.Tables.Add(this.tableHUMAX);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dataDataSet ds = new dataDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
