@@ -180,9 +180,9 @@ namespace BusApp {
                 // The KEY columns stay nullable.
                 this.columnmodel.AllowDBNull = false;
                 this.columnmodel.Unique = true;
-                // Assigning a string longer than 50 characters to model throws an
-                // ArgumentException at assignment time. The same limit applies to every KEY column
-                // below.
+                // Assigning a string longer than 50 characters to model of a row in the table
+                // throws an ArgumentException at assignment time; a detached row is checked when
+                // it is added. The same limit applies to every KEY column below.
                 this.columnmodel.MaxLength = 50;
                 this.columnKEY1.MaxLength = 50;
                 this.columnKEY2.MaxLength = 50;
