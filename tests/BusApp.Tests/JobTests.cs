@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace BusApp.Tests {
@@ -101,10 +100,7 @@ namespace BusApp.Tests {
             var read = new dataDataSet();
             read.ReadXml(stream);
 
-            var serializer = new XmlSerializer(typeof(dataDataSet));
-            var text = new StringWriter();
-            serializer.Serialize(text, ds);
-            var deserialized = (dataDataSet)serializer.Deserialize(new StringReader(text.ToString()));
+            var deserialized = TypedTables.XmlRoundTrip(ds);
 
             AssertHoldsFilledRows(read);
             AssertHoldsFilledRows(deserialized);

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Xml.Schema;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace BusApp.Tests {
@@ -155,11 +153,8 @@ namespace BusApp.Tests {
             var ds = JobTests.Filled();
             t.Of(ds).CaseSensitive = true;
             t.Of(ds).Namespace = "urn:codes:" + name;
-            var serializer = new XmlSerializer(typeof(dataDataSet));
-            var text = new StringWriter();
 
-            serializer.Serialize(text, ds);
-            var back = (dataDataSet)serializer.Deserialize(new StringReader(text.ToString()));
+            var back = TypedTables.XmlRoundTrip(ds);
 
             Assert.True(t.Of(back).CaseSensitive);
             Assert.Equal("urn:codes:" + name, t.Of(back).Namespace);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Schema;
+using System.Xml.Serialization;
 
 namespace BusApp.Tests {
     /// <summary>
@@ -87,6 +88,14 @@ namespace BusApp.Tests {
         public static TypedTable Named(string name) => All.Single(t => t.Name == name);
 
         public static IEnumerable<object[]> Names => All.Select(t => new object[] { t.Name });
+
+        /// <summary>Serializes and deserializes the set through XmlSerializer.</summary>
+        public static dataDataSet XmlRoundTrip(dataDataSet ds) {
+            var serializer = new XmlSerializer(typeof(dataDataSet));
+            var text = new StringWriter();
+            serializer.Serialize(text, ds);
+            return (dataDataSet)serializer.Deserialize(new StringReader(text.ToString()));
+        }
 
         /// <summary>Serializes and deserializes through BinaryFormatter, as a formatter caller does.</summary>
         public static T BinaryRoundTrip<T>(T value) {
