@@ -282,32 +282,32 @@ namespace BusApp {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.o != null)) {
-                    this.o(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandlers != null)) {
+                    this.rowChangedHandlers(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.n != null)) {
-                    this.n(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandlers != null)) {
+                    this.rowChangingHandlers(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.q != null)) {
-                    this.q(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandlers != null)) {
+                    this.rowDeletedHandlers(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.p != null)) {
-                    this.p(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandlers != null)) {
+                    this.rowDeletingHandlers(this, new SAMSUNGRowChangeEvent(((SAMSUNGRow)(e.Row)), e.Action));
                 }
             }
             

@@ -498,14 +498,13 @@ namespace BusApp {
             
             private global::System.Data.DataColumn columnKEY40;
             /// <summary>
-            /// n, o, p and q hold the handler lists behind SAMSUNGRowChanging, SAMSUNGRowChanged,
-            /// SAMSUNGRowDeleting and SAMSUNGRowDeleted in that order. Each is null while it has no
-            /// subscriber.
+            /// The handler lists behind SAMSUNGRowChanging, SAMSUNGRowChanged, SAMSUNGRowDeleting
+            /// and SAMSUNGRowDeleted, in that order. Each is null while it has no subscriber.
             /// </summary>
-            private SAMSUNGRowChangeEventHandler n;
-            private SAMSUNGRowChangeEventHandler o;
-            private SAMSUNGRowChangeEventHandler p;
-            private SAMSUNGRowChangeEventHandler q;
+            private SAMSUNGRowChangeEventHandler rowChangingHandlers;
+            private SAMSUNGRowChangeEventHandler rowChangedHandlers;
+            private SAMSUNGRowChangeEventHandler rowDeletingHandlers;
+            private SAMSUNGRowChangeEventHandler rowDeletedHandlers;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SAMSUNGDataTable() {
@@ -876,46 +875,46 @@ namespace BusApp {
                 add {
                     // Delegate.Combine with a null list returns value itself, so the first
                     // subscriber needs no special case.
-                    this.n = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.n, value)));
+                    this.rowChangingHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandlers, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing the last handler leaves the field null. Removing a handler that was
                     // never added leaves the list unchanged.
-                    this.n = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.n, value)));
+                    this.rowChangingHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandlers, value)));
                 }
             }
             
             public event SAMSUNGRowChangeEventHandler SAMSUNGRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.o = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.o, value)));
+                    this.rowChangedHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandlers, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.o = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.o, value)));
+                    this.rowChangedHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandlers, value)));
                 }
             }
             
             public event SAMSUNGRowChangeEventHandler SAMSUNGRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.p = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.p, value)));
+                    this.rowDeletingHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandlers, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.p = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.p, value)));
+                    this.rowDeletingHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandlers, value)));
                 }
             }
             
             public event SAMSUNGRowChangeEventHandler SAMSUNGRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.q = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.q, value)));
+                    this.rowDeletedHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandlers, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.q = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.q, value)));
+                    this.rowDeletedHandlers = ((SAMSUNGRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandlers, value)));
                 }
             }
 
